@@ -1,0 +1,401 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Threading;
+
+namespace ATOUCHX
+{
+    /// <summary>
+    /// Turns .NET event add and remove into COM connection-point Advise and Unadvise calls. Each
+    /// added handler gets its own sink helper and cookie, so the component calls one sink per
+    /// handler. The connection point and the helper list are created on the first add and dropped
+    /// when the last helper is removed.
+    /// </summary>
+    internal sealed class _IAtouchArchEvents_EventProvider : _IAtouchArchEvents_Event, IDisposable
+    {
+        /// <summary>
+        /// Held from construction; the connection point is looked up from it only when needed.
+        /// </summary>
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        /// <summary>
+        /// Helpers for all four events share this list. It is null whenever no handler is attached.
+        /// </summary>
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        /// Looks up the connection point for the event interface whose IID is built below. If the
+        /// lookup throws, m_ConnectionPoint stays null, so the next add tries again.
+        /// </summary>
+        private void Init()
+        {
+            IConnectionPoint connectionPoint;
+            Guid tGuid = new Guid(new byte[]
+            {
+                66,
+                147,
+                6,
+                36,
+                83,
+                217,
+                211,
+                17,
+                169,
+                4,
+                0,
+                160,
+                36,
+                147,
+                221,
+                106
+            });
+            m_ConnectionPointContainer.FindConnectionPoint(ref tGuid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
+            // The list is created fresh each time, because the last remove sets it to null.
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void add_Sample(_IAtouchArchEvents_SampleEventHandler handler)
+        {
+            _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper;
+            int num;
+            bool lockTaken = false;
+
+            try
+            {
+                // Every add and remove locks this instance. The four events share one list and one
+                // connection point, so they never change them at the same time.
+                Monitor.Enter(this, ref lockTaken);
+                if (m_ConnectionPoint == null)
+                {
+                    // This lazy setup also runs again after the last handler has been removed.
+                    Init();
+                }
+                iAtouchArchEvents_SinkHelper = new _IAtouchArchEvents_SinkHelper();
+                num = 0;
+                // If Advise throws, the helper never reaches the list, so there is nothing to
+                // undo. Once Advise returns, the component may already call the sink. Its delegate
+                // is still null at that point, so such a call is dropped.
+                m_ConnectionPoint.Advise(iAtouchArchEvents_SinkHelper, out num);
+                iAtouchArchEvents_SinkHelper.m_dwCookie = num;
+                iAtouchArchEvents_SinkHelper.m_SampleDelegate = handler;
+                // Adding the same handler twice creates two sinks, and the handler then runs twice
+                // per event.
+                m_aEventSinkHelpers.Add(iAtouchArchEvents_SinkHelper);
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
+
+        public void remove_Sample(_IAtouchArchEvents_SampleEventHandler handler)
+        {
+            bool lockTaken = false;
+
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                // A null list means no handlers are attached, so the remove does nothing.
+                if (m_aEventSinkHelpers != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    if (0 < count)
+                    {
+                        do
+                        {
+                            _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper = (_IAtouchArchEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            bool flag;
+                            // Delegate equality means the same target and the same method. Only
+                            // the first matching helper is removed, so a handler added twice needs
+                            // two removes.
+                            if (iAtouchArchEvents_SinkHelper.m_SampleDelegate != null && iAtouchArchEvents_SinkHelper.m_SampleDelegate.Equals(handler))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                // The stored cookie ends only this helper's connection.
+                                m_ConnectionPoint.Unadvise(iAtouchArchEvents_SinkHelper.m_dwCookie);
+                                // count was read before RemoveAt, so 1 means the list is now
+                                // empty. The connection point is released, and the next add looks
+                                // it up again through Init.
+                                if (count == 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                // Ends the loop after the first match, since the indices after
+                                // RemoveAt have shifted.
+                                flag = true;
+                            }
+                            else
+                            {
+                                flag = false;
+                            }
+                        }
+                        while (!flag && ++i < count);
+                    }
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
+
+        public void add_Completed(_IAtouchArchEvents_CompletedEventHandler handler)
+        {
+            _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper;
+            int num;
+            bool lockTaken = false;
+
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                iAtouchArchEvents_SinkHelper = new _IAtouchArchEvents_SinkHelper();
+                num = 0;
+                m_ConnectionPoint.Advise(iAtouchArchEvents_SinkHelper, out num);
+                iAtouchArchEvents_SinkHelper.m_dwCookie = num;
+                // Only the Completed delegate is set, so this sink ignores the other three events.
+                iAtouchArchEvents_SinkHelper.m_CompletedDelegate = handler;
+                m_aEventSinkHelpers.Add(iAtouchArchEvents_SinkHelper);
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
+
+        public void remove_Completed(_IAtouchArchEvents_CompletedEventHandler handler)
+        {
+            bool lockTaken = false;
+
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (m_aEventSinkHelpers != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    if (0 < count)
+                    {
+                        do
+                        {
+                            _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper = (_IAtouchArchEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            bool flag;
+                            // Same matching and teardown as for Sample, applied to the Completed
+                            // delegate.
+                            if (iAtouchArchEvents_SinkHelper.m_CompletedDelegate != null && iAtouchArchEvents_SinkHelper.m_CompletedDelegate.Equals(handler))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(iAtouchArchEvents_SinkHelper.m_dwCookie);
+                                if (count == 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                flag = true;
+                            }
+                            else
+                            {
+                                flag = false;
+                            }
+                        }
+                        while (!flag && ++i < count);
+                    }
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
+
+        public void add_LastInfoReading(_IAtouchArchEvents_LastInfoReadingEventHandler handler)
+        {
+            _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper;
+            int num;
+            bool lockTaken = false;
+
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                iAtouchArchEvents_SinkHelper = new _IAtouchArchEvents_SinkHelper();
+                num = 0;
+                m_ConnectionPoint.Advise(iAtouchArchEvents_SinkHelper, out num);
+                iAtouchArchEvents_SinkHelper.m_dwCookie = num;
+                iAtouchArchEvents_SinkHelper.m_LastInfoReadingDelegate = handler;
+                m_aEventSinkHelpers.Add(iAtouchArchEvents_SinkHelper);
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
+
+        public void remove_LastInfoReading(_IAtouchArchEvents_LastInfoReadingEventHandler handler)
+        {
+            bool lockTaken = false;
+
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (m_aEventSinkHelpers != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    if (0 < count)
+                    {
+                        do
+                        {
+                            _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper = (_IAtouchArchEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            bool flag;
+                            // Same rule, applied to the LastInfoReading delegate.
+                            if (iAtouchArchEvents_SinkHelper.m_LastInfoReadingDelegate != null && iAtouchArchEvents_SinkHelper.m_LastInfoReadingDelegate.Equals(handler))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(iAtouchArchEvents_SinkHelper.m_dwCookie);
+                                if (count == 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                flag = true;
+                            }
+                            else
+                            {
+                                flag = false;
+                            }
+                        }
+                        while (!flag && ++i < count);
+                    }
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
+
+        public void add_LastInfoWriting(_IAtouchArchEvents_LastInfoWritingEventHandler handler)
+        {
+            _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper;
+            int num;
+            bool lockTaken = false;
+
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                iAtouchArchEvents_SinkHelper = new _IAtouchArchEvents_SinkHelper();
+                num = 0;
+                m_ConnectionPoint.Advise(iAtouchArchEvents_SinkHelper, out num);
+                iAtouchArchEvents_SinkHelper.m_dwCookie = num;
+                iAtouchArchEvents_SinkHelper.m_LastInfoWritingDelegate = handler;
+                m_aEventSinkHelpers.Add(iAtouchArchEvents_SinkHelper);
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
+
+        public void remove_LastInfoWriting(_IAtouchArchEvents_LastInfoWritingEventHandler handler)
+        {
+            bool lockTaken = false;
+
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (m_aEventSinkHelpers != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    if (0 < count)
+                    {
+                        do
+                        {
+                            _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper = (_IAtouchArchEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            bool flag;
+                            if (iAtouchArchEvents_SinkHelper.m_LastInfoWritingDelegate != null && iAtouchArchEvents_SinkHelper.m_LastInfoWritingDelegate.Equals(handler))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(iAtouchArchEvents_SinkHelper.m_dwCookie);
+                                if (count == 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                flag = true;
+                            }
+                            else
+                            {
+                                flag = false;
+                            }
+                        }
+                        while (!flag && ++i < count);
+                    }
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The cast throws InvalidCastException if the object is not a connection-point container.
+        /// </summary>
+        public _IAtouchArchEvents_EventProvider(object container)
+        {
+            // Nothing reaches the component until the first handler is added.
+            m_ConnectionPointContainer = (IConnectionPointContainer)container;
+        }
+
+        public void Dispose()
+        {
+            Finalize();
+            GC.SuppressFinalize(this);
+        }
+    }
+}
