@@ -13,6 +13,9 @@ namespace atouch_p10_cz_02
         public Form1()
         {
             InitializeComponent();
+            App = new AtouchApp();
+            App.EndNetGetData += new _IAtouchAppEvents_EndNetGetDataEventHandler(App_EndNetGetData);
+            App.EndNetPutData += new _IAtouchAppEvents_EndNetPutDataEventHandler(App_EndNetPutData);
         }
 
         private void App_EndNetPutData(int WID, int Result, int Param)

@@ -270,5 +270,33 @@ namespace ATOUCHX
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(68)]
         public virtual extern short ReqReplyDatagram(int Handle, int StreamID, int Param);
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchEvents_DbAlarmEventHandler DbAlarm;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchEvents_StationPlugEventHandler StationPlug;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchEvents_EndReqGetDataEventHandler EndReqGetData;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchEvents_EndReqPutDataEventHandler EndReqPutData;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchEvents_EndReqGetVariableEventHandler EndReqGetVariable;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchEvents_EndReqPutVariableEventHandler EndReqPutVariable;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchEvents_EndReqGetTimeEventHandler EndReqGetTime;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchEvents_EndReqPutTimeEventHandler EndReqPutTime;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchEvents_EndReqGetMemEventHandler EndReqGetMem;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchEvents_EndReqPutMemEventHandler EndReqPutMem;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchEvents_EndReqGetIOEventHandler EndReqGetIO;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchEvents_EndReqPutIOEventHandler EndReqPutIO;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchEvents_EndReqIdentifyEventHandler EndReqIdentify;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchEvents_DbDatagramEventHandler DbDatagram;
     }
 }

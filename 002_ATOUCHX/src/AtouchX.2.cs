@@ -139,6 +139,12 @@ namespace ATOUCHX {
         short StationReserve(short Station, bool Set);
     }
 
+    [Guid("21A3D520-D7D4-11D3-A904-00A02493DD6A")]
+    [CoClass(typeof(AtouchDirClass))]
+    [ComImport()]
+    public interface AtouchDir : IAtouchDir, _IAtouchDirEvents_Event {
+    }
+
 }
 namespace ATOUCHX {
     using System.Runtime.CompilerServices;
@@ -177,6 +183,12 @@ namespace ATOUCHX {
         [DispId(6)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void UnregisterComponent([In, MarshalAs(UnmanagedType.BStr)] string bstrCLSID);
+    }
+
+    [Guid("A817E7A2-43FA-11D0-9E44-00AA00B6770A")]
+    [CoClass(typeof(CompRegClass))]
+    [ComImport()]
+    public interface CompReg : IComponentRegistrar {
     }
 
 }
@@ -378,6 +390,13 @@ namespace ATOUCHX {
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void DbDatagram(int Handle, int StreamID, int Param);
+    }
+
+    [Guid("21A3D522-D7D4-11D3-A904-00A02493DD6A")]
+    [InterfaceType(((short)(2)))]
+    [TypeLibType(((short)(4096)))]
+    [ComImport()]
+    public interface _IAtouchDirEvents {
     }
 
     [ComVisibleAttribute(false)]

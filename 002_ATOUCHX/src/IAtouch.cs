@@ -379,4 +379,10 @@ namespace ATOUCHX {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short ReqReplyDatagram(int Handle, int StreamID, int Param);
     }
+
+    [System.Runtime.InteropServices.GuidAttribute("BBBD9350-7EFF-11D3-BE63-DB033AF97F23")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AtouchClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface Atouch : IAtouch, _IAtouchEvents_Event {
+    }
 }

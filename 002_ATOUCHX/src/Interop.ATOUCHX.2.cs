@@ -16,6 +16,17 @@ namespace ATOUCHX
     [ComImport]
     public class AtouchAppClass : IAtouchApp, AtouchApp, _IAtouchAppEvents_Event
     {
+        [DispId(1)]
+        public virtual extern bool VariantOnly
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.VariantBool)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.VariantBool)]
+            set;
+        }
+
         /// <summary>
         /// Every member returns a short status from the native side instead of throwing, so callers
         /// must check the return value. The extern bodies have no managed implementation, and the
@@ -214,6 +225,33 @@ namespace ATOUCHX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(43)]
         public virtual extern short NetReplyDatagram(int WID, int StreamID, int Param, [MarshalAs(UnmanagedType.Struct)] object DATA);
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchAppEvents_DbAlarmEventHandler DbAlarm;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchAppEvents_StationPlugEventHandler StationPlug;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchAppEvents_EndNetGetDataEventHandler EndNetGetData;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchAppEvents_EndNetPutDataEventHandler EndNetPutData;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchAppEvents_EndNetComposeEventHandler EndNetCompose;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchAppEvents_EndNetGetTimeEventHandler EndNetGetTime;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchAppEvents_EndNetPutTimeEventHandler EndNetPutTime;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchAppEvents_EndNetIdentifyEventHandler EndNetIdentify;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchAppEvents_DbDatagramEventHandler DbDatagram;
     }
 
     /// <summary>
@@ -347,5 +385,17 @@ namespace ATOUCHX
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         extern short IAtouchArch2.InvalidateLog([MarshalAs(UnmanagedType.BStr)] string WorkFile, int Index, int DATA, short Station);
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchArchEvents_SampleEventHandler Sample;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchArchEvents_CompletedEventHandler Completed;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchArchEvents_LastInfoReadingEventHandler LastInfoReading;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _IAtouchArchEvents_LastInfoWritingEventHandler LastInfoWriting;
     }
 }

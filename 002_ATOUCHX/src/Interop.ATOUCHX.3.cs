@@ -16,9 +16,12 @@ namespace ATOUCHX
     public interface IAtouchApp
     {
         
+        [DispId(1)]
+        bool VariantOnly { [return: MarshalAs(UnmanagedType.VariantBool)] get; [param: MarshalAs(UnmanagedType.VariantBool)] set; }
+        
         /// <summary>
-        /// The ids start at 3 in this declaration. Each value must match the server's own DISPID,
-        /// not its position in this list.
+        /// The method ids start at 3 in this declaration. Each value must match the server's own
+        /// DISPID, not its position in this list.
         /// </summary>
         [DispId(3)]
         short InitFromFile([MarshalAs(UnmanagedType.BStr)] string HWFile, [MarshalAs(UnmanagedType.BStr)] string DBFile);
@@ -157,6 +160,13 @@ namespace ATOUCHX
         short NetReplyDatagram(int WID, int StreamID, int Param, [MarshalAs(UnmanagedType.Struct)] object DATA);
     }
     
+    [Guid("C4EE3700-893E-11D3-BE63-C5CF3950BB2B")]
+    [CoClass(typeof(AtouchAppClass))]
+    [ComImport()]
+    public interface AtouchApp : IAtouchApp, _IAtouchAppEvents_Event
+    {
+    }
+    
     /// <summary>
     /// A separate dual interface with its own GUID. Its DispIds are numbered independently of
     /// IAtouchApp, so an id here says nothing about an id there.
@@ -240,6 +250,13 @@ namespace ATOUCHX
         
         [DispId(20)]
         short GetExtendedStatusV(int AID, [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] ref object Status, [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] ref object Error);
+    }
+    
+    [Guid("24069340-D953-11D3-A904-00A02493DD6A")]
+    [CoClass(typeof(AtouchArchClass))]
+    [ComImport()]
+    public interface AtouchArch : IAtouchArch, _IAtouchArchEvents_Event
+    {
     }
     
     /// <summary>

@@ -132,84 +132,12 @@ namespace ATOUCHX
     }
     
     /// <summary>
-    /// Calls arrive through IDispatch by dispatch ID, so the IDs and parameter lists must match the
-    /// component's outgoing interface. Renumbering or reordering would route events to the wrong
-    /// method or break argument marshaling.
+    /// Links these .NET events to the outgoing interface and to the event provider that the
+    /// runtime creates to perform subscriptions.
     /// </summary>
-    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [Guid("BB7E6430-1AB8-11D3-9F6F-00C04F6BC78E")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FHidden|TypeLibTypeFlags.FDispatchable)))]
-    public interface _IAtouchAppEvents
-    {
-        [DispId(1)]
-        void DbAlarm(
-            int TransID, 
-            int AlarmID, 
-            object PointData);
-        
-        [DispId(2)]
-        void StationPlug(
-            short ByType, 
-            short StationAddr, 
-            short OnLine, 
-            int LocalAddr);
-        
-        [DispId(3)]
-        void EndNetGetData(
-            int TransID, 
-            int AckType, 
-            int Count, 
-            object Datagram);
-        
-        [DispId(4)]
-        void EndNetPutData(
-            int TransID, 
-            int AckType, 
-            int Count);
-        
-        [DispId(5)]
-        void EndNetCompose(
-            int TransID, 
-            int AckType, 
-            int Count);
-        
-        /// <summary>
-        /// PLCTime is a DateTime, which COM interop marshals as a DATE value.
-        /// </summary>
-        [DispId(6)]
-        void EndNetGetTime(
-            short ByType, 
-            int RemoteAddr, 
-            int AckType, 
-            System.DateTime PLCTime);
-        
-        [DispId(7)]
-        void EndNetPutTime(
-            short ByType, 
-            int LocalAddr, 
-            int AckType);
-        
-        [DispId(8)]
-        void EndNetIdentify(
-            short ByType, 
-            int RemoteAddr, 
-            int AckType, 
-            object Identifier);
-        
-        [DispId(9)]
-        void DbDatagram(
-            int DbDType, 
-            int DbOType, 
-            int Length, 
-            object Datagram);
-    }
-    
-    /// <summary>
-    /// Links these .NET events to the outgoing interface and the sink class. The runtime uses this
-    /// pairing to reach the event provider that performs subscriptions.
-    /// </summary>
-    [ComEventInterface(typeof(_IAtouchAppEvents), typeof(_IAtouchAppEvents_SinkHelper))]
+    [ComEventInterface(typeof(_IAtouchAppEvents), typeof(_IAtouchAppEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [Guid("F7CF674D-3CB4-4B0B-93AC-949AE3E6CF0F")]
     public interface _IAtouchAppEvents_Event
     {
         
@@ -232,76 +160,62 @@ namespace ATOUCHX
         event _IAtouchAppEvents_DbDatagramEventHandler DbDatagram;
     }
     
-    /// <summary>
-    /// Not visible to COM. These delegates are used only on the .NET side.
-    /// </summary>
-    [ComVisible(false)]
-    [Guid("0062df78-c275-11d3-9f1b-00c04f6bc78e")]
-    public delegate void _IAtouchAppEvents_DbAlarmEventHandler(
-        int TransID, 
-        int AlarmID, 
-        object PointData);
+    [ComEventInterface(typeof(_IAtouchArchEvents), typeof(_IAtouchArchEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [Guid("3FED31BC-2716-4096-AE38-E013120BEEDE")]
+    public interface _IAtouchArchEvents_Event
+    {
+        
+        event _IAtouchArchEvents_SampleEventHandler Sample;
+        
+        event _IAtouchArchEvents_CompletedEventHandler Completed;
+        
+        event _IAtouchArchEvents_LastInfoReadingEventHandler LastInfoReading;
+        
+        event _IAtouchArchEvents_LastInfoWritingEventHandler LastInfoWriting;
+    }
     
-    [ComVisible(false)]
-    [Guid("0062df79-c275-11d3-9f1b-00c04f6bc78e")]
-    public delegate void _IAtouchAppEvents_StationPlugEventHandler(
-        short ByType, 
-        short StationAddr, 
-        short OnLine, 
-        int LocalAddr);
+    [ComEventInterface(typeof(_IAtouchEvents), typeof(_IAtouchEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [Guid("07A7623C-03CE-4047-A78C-EB7AA7C1F330")]
+    public interface _IAtouchEvents_Event
+    {
+        
+        event _IAtouchEvents_DbAlarmEventHandler DbAlarm;
+        
+        event _IAtouchEvents_StationPlugEventHandler StationPlug;
+        
+        event _IAtouchEvents_EndReqGetDataEventHandler EndReqGetData;
+        
+        event _IAtouchEvents_EndReqPutDataEventHandler EndReqPutData;
+        
+        event _IAtouchEvents_EndReqGetVariableEventHandler EndReqGetVariable;
+        
+        event _IAtouchEvents_EndReqPutVariableEventHandler EndReqPutVariable;
+        
+        event _IAtouchEvents_EndReqGetTimeEventHandler EndReqGetTime;
+        
+        event _IAtouchEvents_EndReqPutTimeEventHandler EndReqPutTime;
+        
+        event _IAtouchEvents_EndReqGetMemEventHandler EndReqGetMem;
+        
+        event _IAtouchEvents_EndReqPutMemEventHandler EndReqPutMem;
+        
+        event _IAtouchEvents_EndReqGetIOEventHandler EndReqGetIO;
+        
+        event _IAtouchEvents_EndReqPutIOEventHandler EndReqPutIO;
+        
+        event _IAtouchEvents_EndReqIdentifyEventHandler EndReqIdentify;
+        
+        event _IAtouchEvents_DbDatagramEventHandler DbDatagram;
+    }
     
-    [Guid("0062df7a-c275-11d3-9f1b-00c04f6bc78e")]
-    [ComVisible(false)]
-    public delegate void _IAtouchAppEvents_EndNetGetDataEventHandler(
-        int TransID, 
-        int AckType, 
-        int Count, 
-        object Datagram);
-    
-    [Guid("0062df7b-c275-11d3-9f1b-00c04f6bc78e")]
-    [ComVisible(false)]
-    public delegate void _IAtouchAppEvents_EndNetPutDataEventHandler(
-        int TransID, 
-        int AckType, 
-        int Count);
-    
-    [ComVisible(false)]
-    [Guid("0062df7c-c275-11d3-9f1b-00c04f6bc78e")]
-    public delegate void _IAtouchAppEvents_EndNetComposeEventHandler(
-        int TransID, 
-        int AckType, 
-        int Count);
-    
-    [Guid("0062df7d-c275-11d3-9f1b-00c04f6bc78e")]
-    [ComVisible(false)]
-    public delegate void _IAtouchAppEvents_EndNetGetTimeEventHandler(
-        short ByType, 
-        int RemoteAddr, 
-        int AckType, 
-        System.DateTime PLCTime);
-    
-    [Guid("0062df7e-c275-11d3-9f1b-00c04f6bc78e")]
-    [ComVisible(false)]
-    public delegate void _IAtouchAppEvents_EndNetPutTimeEventHandler(
-        short ByType, 
-        int LocalAddr, 
-        int AckType);
-    
-    [ComVisible(false)]
-    [Guid("0062df7f-c275-11d3-9f1b-00c04f6bc78e")]
-    public delegate void _IAtouchAppEvents_EndNetIdentifyEventHandler(
-        short ByType, 
-        int RemoteAddr, 
-        int AckType, 
-        object Identifier);
-    
-    [ComVisible(false)]
-    [Guid("0062df80-c275-11d3-9f1b-00c04f6bc78e")]
-    public delegate void _IAtouchAppEvents_DbDatagramEventHandler(
-        int DbDType, 
-        int DbOType, 
-        int Length, 
-        object Datagram);
+    [ComEventInterface(typeof(_IAtouchDirEvents), typeof(_IAtouchDirEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [Guid("7CACFA42-6602-4D52-B661-3F7F3EA1986C")]
+    public interface _IAtouchDirEvents_Event
+    {
+    }
     
     internal sealed partial class _IAtouchAppEvents_EventProvider : object, _IAtouchAppEvents_Event, IDisposable
     {
@@ -825,12 +739,12 @@ namespace ATOUCHX
         }
         
         /// <summary>
-        /// Finalize is called directly here. SuppressFinalize then stops the runtime from calling
-        /// it again for this object.
+        /// Finalize is called through reflection here. SuppressFinalize then stops the runtime from
+        /// calling it again for this object.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -57,7 +57,9 @@ namespace ATOUCHX
             m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_Sample(_IAtouchArchEvents_SampleEventHandler handler)
+        public event _IAtouchArchEvents_SampleEventHandler Sample
+        {
+        add
         {
             _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper;
             int num;
@@ -80,7 +82,7 @@ namespace ATOUCHX
                 // is still null at that point, so such a call is dropped.
                 m_ConnectionPoint.Advise(iAtouchArchEvents_SinkHelper, out num);
                 iAtouchArchEvents_SinkHelper.m_dwCookie = num;
-                iAtouchArchEvents_SinkHelper.m_SampleDelegate = handler;
+                iAtouchArchEvents_SinkHelper.m_SampleDelegate = value;
                 // Adding the same handler twice creates two sinks, and the handler then runs twice
                 // per event.
                 m_aEventSinkHelpers.Add(iAtouchArchEvents_SinkHelper);
@@ -94,7 +96,7 @@ namespace ATOUCHX
             }
         }
 
-        public void remove_Sample(_IAtouchArchEvents_SampleEventHandler handler)
+        remove
         {
             bool lockTaken = false;
 
@@ -108,14 +110,14 @@ namespace ATOUCHX
                     int i = 0;
                     if (0 < count)
                     {
+                        bool flag;
                         do
                         {
                             _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper = (_IAtouchArchEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            bool flag;
                             // Delegate equality means the same target and the same method. Only
                             // the first matching helper is removed, so a handler added twice needs
                             // two removes.
-                            if (iAtouchArchEvents_SinkHelper.m_SampleDelegate != null && iAtouchArchEvents_SinkHelper.m_SampleDelegate.Equals(handler))
+                            if (iAtouchArchEvents_SinkHelper.m_SampleDelegate != null && iAtouchArchEvents_SinkHelper.m_SampleDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 // The stored cookie ends only this helper's connection.
@@ -150,8 +152,11 @@ namespace ATOUCHX
                 }
             }
         }
+        }
 
-        public void add_Completed(_IAtouchArchEvents_CompletedEventHandler handler)
+        public event _IAtouchArchEvents_CompletedEventHandler Completed
+        {
+        add
         {
             _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper;
             int num;
@@ -169,7 +174,7 @@ namespace ATOUCHX
                 m_ConnectionPoint.Advise(iAtouchArchEvents_SinkHelper, out num);
                 iAtouchArchEvents_SinkHelper.m_dwCookie = num;
                 // Only the Completed delegate is set, so this sink ignores the other three events.
-                iAtouchArchEvents_SinkHelper.m_CompletedDelegate = handler;
+                iAtouchArchEvents_SinkHelper.m_CompletedDelegate = value;
                 m_aEventSinkHelpers.Add(iAtouchArchEvents_SinkHelper);
             }
             finally
@@ -181,7 +186,7 @@ namespace ATOUCHX
             }
         }
 
-        public void remove_Completed(_IAtouchArchEvents_CompletedEventHandler handler)
+        remove
         {
             bool lockTaken = false;
 
@@ -194,13 +199,13 @@ namespace ATOUCHX
                     int i = 0;
                     if (0 < count)
                     {
+                        bool flag;
                         do
                         {
                             _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper = (_IAtouchArchEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            bool flag;
                             // Same matching and teardown as for Sample, applied to the Completed
                             // delegate.
-                            if (iAtouchArchEvents_SinkHelper.m_CompletedDelegate != null && iAtouchArchEvents_SinkHelper.m_CompletedDelegate.Equals(handler))
+                            if (iAtouchArchEvents_SinkHelper.m_CompletedDelegate != null && iAtouchArchEvents_SinkHelper.m_CompletedDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(iAtouchArchEvents_SinkHelper.m_dwCookie);
@@ -229,8 +234,11 @@ namespace ATOUCHX
                 }
             }
         }
+        }
 
-        public void add_LastInfoReading(_IAtouchArchEvents_LastInfoReadingEventHandler handler)
+        public event _IAtouchArchEvents_LastInfoReadingEventHandler LastInfoReading
+        {
+        add
         {
             _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper;
             int num;
@@ -247,7 +255,7 @@ namespace ATOUCHX
                 num = 0;
                 m_ConnectionPoint.Advise(iAtouchArchEvents_SinkHelper, out num);
                 iAtouchArchEvents_SinkHelper.m_dwCookie = num;
-                iAtouchArchEvents_SinkHelper.m_LastInfoReadingDelegate = handler;
+                iAtouchArchEvents_SinkHelper.m_LastInfoReadingDelegate = value;
                 m_aEventSinkHelpers.Add(iAtouchArchEvents_SinkHelper);
             }
             finally
@@ -259,7 +267,7 @@ namespace ATOUCHX
             }
         }
 
-        public void remove_LastInfoReading(_IAtouchArchEvents_LastInfoReadingEventHandler handler)
+        remove
         {
             bool lockTaken = false;
 
@@ -272,12 +280,12 @@ namespace ATOUCHX
                     int i = 0;
                     if (0 < count)
                     {
+                        bool flag;
                         do
                         {
                             _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper = (_IAtouchArchEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            bool flag;
                             // Same rule, applied to the LastInfoReading delegate.
-                            if (iAtouchArchEvents_SinkHelper.m_LastInfoReadingDelegate != null && iAtouchArchEvents_SinkHelper.m_LastInfoReadingDelegate.Equals(handler))
+                            if (iAtouchArchEvents_SinkHelper.m_LastInfoReadingDelegate != null && iAtouchArchEvents_SinkHelper.m_LastInfoReadingDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(iAtouchArchEvents_SinkHelper.m_dwCookie);
@@ -306,8 +314,11 @@ namespace ATOUCHX
                 }
             }
         }
+        }
 
-        public void add_LastInfoWriting(_IAtouchArchEvents_LastInfoWritingEventHandler handler)
+        public event _IAtouchArchEvents_LastInfoWritingEventHandler LastInfoWriting
+        {
+        add
         {
             _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper;
             int num;
@@ -324,7 +335,7 @@ namespace ATOUCHX
                 num = 0;
                 m_ConnectionPoint.Advise(iAtouchArchEvents_SinkHelper, out num);
                 iAtouchArchEvents_SinkHelper.m_dwCookie = num;
-                iAtouchArchEvents_SinkHelper.m_LastInfoWritingDelegate = handler;
+                iAtouchArchEvents_SinkHelper.m_LastInfoWritingDelegate = value;
                 m_aEventSinkHelpers.Add(iAtouchArchEvents_SinkHelper);
             }
             finally
@@ -336,7 +347,7 @@ namespace ATOUCHX
             }
         }
 
-        public void remove_LastInfoWriting(_IAtouchArchEvents_LastInfoWritingEventHandler handler)
+        remove
         {
             bool lockTaken = false;
 
@@ -349,11 +360,11 @@ namespace ATOUCHX
                     int i = 0;
                     if (0 < count)
                     {
+                        bool flag;
                         do
                         {
                             _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper = (_IAtouchArchEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            bool flag;
-                            if (iAtouchArchEvents_SinkHelper.m_LastInfoWritingDelegate != null && iAtouchArchEvents_SinkHelper.m_LastInfoWritingDelegate.Equals(handler))
+                            if (iAtouchArchEvents_SinkHelper.m_LastInfoWritingDelegate != null && iAtouchArchEvents_SinkHelper.m_LastInfoWritingDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(iAtouchArchEvents_SinkHelper.m_dwCookie);
@@ -381,6 +392,7 @@ namespace ATOUCHX
                     Monitor.Exit(this);
                 }
             }
+        }
         }
 
         /// <summary>
@@ -394,7 +406,7 @@ namespace ATOUCHX
 
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

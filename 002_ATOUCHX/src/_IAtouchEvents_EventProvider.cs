@@ -33,7 +33,9 @@ namespace ATOUCHX {
             m_ConnectionPoint = (IConnectionPoint)pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
-        public void add_DbAlarm(_IAtouchEvents_DbAlarmEventHandler handler)
+        public event _IAtouchEvents_DbAlarmEventHandler DbAlarm
+        {
+        add
         {
             // Every add and remove member locks the same object, so Init, Advise and the list
             // updates never interleave between threads.
@@ -52,13 +54,13 @@ namespace ATOUCHX {
                 m_ConnectionPoint.Advise(helper, out cookie);
                 // Unadvise accepts only this cookie, so it must be kept with the sink.
                 helper.m_dwCookie = cookie;
-                helper.m_DbAlarmDelegate = handler;
+                helper.m_DbAlarmDelegate = value;
                 // Adding the same handler twice advises two sinks, and each remove detaches only
                 // one of them.
                 m_aEventSinkHelpers.Add(helper);
             }
         }
-        public void remove_DbAlarm(_IAtouchEvents_DbAlarmEventHandler handler)
+        remove
         {
             lock(this)
             {
@@ -76,7 +78,7 @@ namespace ATOUCHX {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
                     // Delegate equality compares target and method, so an equal new delegate
                     // matches. Sinks for other events have this field null and are skipped.
-                    if ((helper.m_DbAlarmDelegate != null) && helper.m_DbAlarmDelegate.Equals((Delegate)handler))
+                    if ((helper.m_DbAlarmDelegate != null) && helper.m_DbAlarmDelegate.Equals((Delegate)value))
                     {
                         // The sink leaves the list before Unadvise, so if Unadvise throws it is
                         // already forgotten.
@@ -96,11 +98,14 @@ namespace ATOUCHX {
                 }
             }
         }
+        }
         /// <summary>
         /// Subscribes through its own sink, stored in m_StationPlugDelegate. The steps and failure
         /// behaviour match add_DbAlarm.
         /// </summary>
-        public void add_StationPlug(_IAtouchEvents_StationPlugEventHandler handler)
+        public event _IAtouchEvents_StationPlugEventHandler StationPlug
+        {
+        add
         {
             lock(this)
             {
@@ -112,7 +117,7 @@ namespace ATOUCHX {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_StationPlugDelegate = handler;
+                helper.m_StationPlugDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -120,7 +125,7 @@ namespace ATOUCHX {
         /// Detaches the first sink whose m_StationPlugDelegate equals handler. The connection point
         /// is released when that was the last sink of any event.
         /// </summary>
-        public void remove_StationPlug(_IAtouchEvents_StationPlugEventHandler handler)
+        remove
         {
             lock(this)
             {
@@ -132,7 +137,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_StationPlugDelegate != null) && helper.m_StationPlugDelegate.Equals((Delegate)handler))
+                    if ((helper.m_StationPlugDelegate != null) && helper.m_StationPlugDelegate.Equals((Delegate)value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -147,11 +152,14 @@ namespace ATOUCHX {
                 }
             }
         }
+        }
         /// <summary>
         /// Subscribes through its own sink, stored in m_EndReqGetDataDelegate, with the same steps
         /// as add_DbAlarm.
         /// </summary>
-        public void add_EndReqGetData(_IAtouchEvents_EndReqGetDataEventHandler handler)
+        public event _IAtouchEvents_EndReqGetDataEventHandler EndReqGetData
+        {
+        add
         {
             lock(this)
             {
@@ -163,7 +171,7 @@ namespace ATOUCHX {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EndReqGetDataDelegate = handler;
+                helper.m_EndReqGetDataDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -171,7 +179,7 @@ namespace ATOUCHX {
         /// Detaches the first sink whose m_EndReqGetDataDelegate equals handler. The last sink of
         /// any event releases the connection point.
         /// </summary>
-        public void remove_EndReqGetData(_IAtouchEvents_EndReqGetDataEventHandler handler)
+        remove
         {
             lock(this)
             {
@@ -183,7 +191,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqGetDataDelegate != null) && helper.m_EndReqGetDataDelegate.Equals((Delegate)handler))
+                    if ((helper.m_EndReqGetDataDelegate != null) && helper.m_EndReqGetDataDelegate.Equals((Delegate)value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -198,11 +206,14 @@ namespace ATOUCHX {
                 }
             }
         }
+        }
         /// <summary>
         /// Subscribes through its own sink, stored in m_EndReqPutDataDelegate, with the same steps
         /// as add_DbAlarm.
         /// </summary>
-        public void add_EndReqPutData(_IAtouchEvents_EndReqPutDataEventHandler handler)
+        public event _IAtouchEvents_EndReqPutDataEventHandler EndReqPutData
+        {
+        add
         {
             lock(this)
             {
@@ -214,7 +225,7 @@ namespace ATOUCHX {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EndReqPutDataDelegate = handler;
+                helper.m_EndReqPutDataDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -222,7 +233,7 @@ namespace ATOUCHX {
         /// Detaches the first sink whose m_EndReqPutDataDelegate equals handler. The last sink of
         /// any event releases the connection point.
         /// </summary>
-        public void remove_EndReqPutData(_IAtouchEvents_EndReqPutDataEventHandler handler)
+        remove
         {
             lock(this)
             {
@@ -234,7 +245,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqPutDataDelegate != null) && helper.m_EndReqPutDataDelegate.Equals((Delegate)handler))
+                    if ((helper.m_EndReqPutDataDelegate != null) && helper.m_EndReqPutDataDelegate.Equals((Delegate)value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -249,11 +260,14 @@ namespace ATOUCHX {
                 }
             }
         }
+        }
         /// <summary>
         /// Subscribes through its own sink, stored in m_EndReqGetVariableDelegate, with the same
         /// steps as add_DbAlarm.
         /// </summary>
-        public void add_EndReqGetVariable(_IAtouchEvents_EndReqGetVariableEventHandler handler)
+        public event _IAtouchEvents_EndReqGetVariableEventHandler EndReqGetVariable
+        {
+        add
         {
             lock(this)
             {
@@ -265,7 +279,7 @@ namespace ATOUCHX {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EndReqGetVariableDelegate = handler;
+                helper.m_EndReqGetVariableDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -273,7 +287,7 @@ namespace ATOUCHX {
         /// Detaches the first sink whose m_EndReqGetVariableDelegate equals handler. The last sink
         /// of any event releases the connection point.
         /// </summary>
-        public void remove_EndReqGetVariable(_IAtouchEvents_EndReqGetVariableEventHandler handler)
+        remove
         {
             lock(this)
             {
@@ -285,7 +299,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqGetVariableDelegate != null) && helper.m_EndReqGetVariableDelegate.Equals((Delegate)handler))
+                    if ((helper.m_EndReqGetVariableDelegate != null) && helper.m_EndReqGetVariableDelegate.Equals((Delegate)value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -300,11 +314,14 @@ namespace ATOUCHX {
                 }
             }
         }
+        }
         /// <summary>
         /// Subscribes through its own sink, stored in m_EndReqPutVariableDelegate, with the same
         /// steps as add_DbAlarm.
         /// </summary>
-        public void add_EndReqPutVariable(_IAtouchEvents_EndReqPutVariableEventHandler handler)
+        public event _IAtouchEvents_EndReqPutVariableEventHandler EndReqPutVariable
+        {
+        add
         {
             lock(this)
             {
@@ -316,7 +333,7 @@ namespace ATOUCHX {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EndReqPutVariableDelegate = handler;
+                helper.m_EndReqPutVariableDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -324,7 +341,7 @@ namespace ATOUCHX {
         /// Detaches the first sink whose m_EndReqPutVariableDelegate equals handler. The last sink
         /// of any event releases the connection point.
         /// </summary>
-        public void remove_EndReqPutVariable(_IAtouchEvents_EndReqPutVariableEventHandler handler)
+        remove
         {
             lock(this)
             {
@@ -336,7 +353,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqPutVariableDelegate != null) && helper.m_EndReqPutVariableDelegate.Equals((Delegate)handler))
+                    if ((helper.m_EndReqPutVariableDelegate != null) && helper.m_EndReqPutVariableDelegate.Equals((Delegate)value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -351,11 +368,14 @@ namespace ATOUCHX {
                 }
             }
         }
+        }
         /// <summary>
         /// Subscribes through its own sink, stored in m_EndReqGetTimeDelegate, with the same steps
         /// as add_DbAlarm.
         /// </summary>
-        public void add_EndReqGetTime(_IAtouchEvents_EndReqGetTimeEventHandler handler)
+        public event _IAtouchEvents_EndReqGetTimeEventHandler EndReqGetTime
+        {
+        add
         {
             lock(this)
             {
@@ -367,7 +387,7 @@ namespace ATOUCHX {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EndReqGetTimeDelegate = handler;
+                helper.m_EndReqGetTimeDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -375,7 +395,7 @@ namespace ATOUCHX {
         /// Detaches the first sink whose m_EndReqGetTimeDelegate equals handler. The last sink of
         /// any event releases the connection point.
         /// </summary>
-        public void remove_EndReqGetTime(_IAtouchEvents_EndReqGetTimeEventHandler handler)
+        remove
         {
             lock(this)
             {
@@ -387,7 +407,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqGetTimeDelegate != null) && helper.m_EndReqGetTimeDelegate.Equals((Delegate)handler))
+                    if ((helper.m_EndReqGetTimeDelegate != null) && helper.m_EndReqGetTimeDelegate.Equals((Delegate)value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -402,11 +422,14 @@ namespace ATOUCHX {
                 }
             }
         }
+        }
         /// <summary>
         /// Subscribes through its own sink, stored in m_EndReqPutTimeDelegate, with the same steps
         /// as add_DbAlarm.
         /// </summary>
-        public void add_EndReqPutTime(_IAtouchEvents_EndReqPutTimeEventHandler handler)
+        public event _IAtouchEvents_EndReqPutTimeEventHandler EndReqPutTime
+        {
+        add
         {
             lock(this)
             {
@@ -418,7 +441,7 @@ namespace ATOUCHX {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EndReqPutTimeDelegate = handler;
+                helper.m_EndReqPutTimeDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -426,7 +449,7 @@ namespace ATOUCHX {
         /// Detaches the first sink whose m_EndReqPutTimeDelegate equals handler. The last sink of
         /// any event releases the connection point.
         /// </summary>
-        public void remove_EndReqPutTime(_IAtouchEvents_EndReqPutTimeEventHandler handler)
+        remove
         {
             lock(this)
             {
@@ -438,7 +461,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqPutTimeDelegate != null) && helper.m_EndReqPutTimeDelegate.Equals((Delegate)handler))
+                    if ((helper.m_EndReqPutTimeDelegate != null) && helper.m_EndReqPutTimeDelegate.Equals((Delegate)value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -453,11 +476,14 @@ namespace ATOUCHX {
                 }
             }
         }
+        }
         /// <summary>
         /// Subscribes through its own sink, stored in m_EndReqGetMemDelegate, with the same steps
         /// as add_DbAlarm.
         /// </summary>
-        public void add_EndReqGetMem(_IAtouchEvents_EndReqGetMemEventHandler handler)
+        public event _IAtouchEvents_EndReqGetMemEventHandler EndReqGetMem
+        {
+        add
         {
             lock(this)
             {
@@ -469,7 +495,7 @@ namespace ATOUCHX {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EndReqGetMemDelegate = handler;
+                helper.m_EndReqGetMemDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -477,7 +503,7 @@ namespace ATOUCHX {
         /// Detaches the first sink whose m_EndReqGetMemDelegate equals handler. The last sink of
         /// any event releases the connection point.
         /// </summary>
-        public void remove_EndReqGetMem(_IAtouchEvents_EndReqGetMemEventHandler handler)
+        remove
         {
             lock(this)
             {
@@ -489,7 +515,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqGetMemDelegate != null) && helper.m_EndReqGetMemDelegate.Equals((Delegate)handler))
+                    if ((helper.m_EndReqGetMemDelegate != null) && helper.m_EndReqGetMemDelegate.Equals((Delegate)value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -504,11 +530,14 @@ namespace ATOUCHX {
                 }
             }
         }
+        }
         /// <summary>
         /// Subscribes through its own sink, stored in m_EndReqPutMemDelegate, with the same steps
         /// as add_DbAlarm.
         /// </summary>
-        public void add_EndReqPutMem(_IAtouchEvents_EndReqPutMemEventHandler handler)
+        public event _IAtouchEvents_EndReqPutMemEventHandler EndReqPutMem
+        {
+        add
         {
             lock(this)
             {
@@ -520,7 +549,7 @@ namespace ATOUCHX {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EndReqPutMemDelegate = handler;
+                helper.m_EndReqPutMemDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -528,7 +557,7 @@ namespace ATOUCHX {
         /// Detaches the first sink whose m_EndReqPutMemDelegate equals handler. The last sink of
         /// any event releases the connection point.
         /// </summary>
-        public void remove_EndReqPutMem(_IAtouchEvents_EndReqPutMemEventHandler handler)
+        remove
         {
             lock(this)
             {
@@ -540,7 +569,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqPutMemDelegate != null) && helper.m_EndReqPutMemDelegate.Equals((Delegate)handler))
+                    if ((helper.m_EndReqPutMemDelegate != null) && helper.m_EndReqPutMemDelegate.Equals((Delegate)value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -555,11 +584,14 @@ namespace ATOUCHX {
                 }
             }
         }
+        }
         /// <summary>
         /// Subscribes through its own sink, stored in m_EndReqGetIODelegate, with the same steps as
         /// add_DbAlarm.
         /// </summary>
-        public void add_EndReqGetIO(_IAtouchEvents_EndReqGetIOEventHandler handler)
+        public event _IAtouchEvents_EndReqGetIOEventHandler EndReqGetIO
+        {
+        add
         {
             lock(this)
             {
@@ -571,7 +603,7 @@ namespace ATOUCHX {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EndReqGetIODelegate = handler;
+                helper.m_EndReqGetIODelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -579,7 +611,7 @@ namespace ATOUCHX {
         /// Detaches the first sink whose m_EndReqGetIODelegate equals handler. The last sink of any
         /// event releases the connection point.
         /// </summary>
-        public void remove_EndReqGetIO(_IAtouchEvents_EndReqGetIOEventHandler handler)
+        remove
         {
             lock(this)
             {
@@ -591,7 +623,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqGetIODelegate != null) && helper.m_EndReqGetIODelegate.Equals((Delegate)handler))
+                    if ((helper.m_EndReqGetIODelegate != null) && helper.m_EndReqGetIODelegate.Equals((Delegate)value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -606,11 +638,14 @@ namespace ATOUCHX {
                 }
             }
         }
+        }
         /// <summary>
         /// Subscribes through its own sink, stored in m_EndReqPutIODelegate, with the same steps as
         /// add_DbAlarm.
         /// </summary>
-        public void add_EndReqPutIO(_IAtouchEvents_EndReqPutIOEventHandler handler)
+        public event _IAtouchEvents_EndReqPutIOEventHandler EndReqPutIO
+        {
+        add
         {
             lock(this)
             {
@@ -622,7 +657,7 @@ namespace ATOUCHX {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EndReqPutIODelegate = handler;
+                helper.m_EndReqPutIODelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -630,7 +665,7 @@ namespace ATOUCHX {
         /// Detaches the first sink whose m_EndReqPutIODelegate equals handler. The last sink of any
         /// event releases the connection point.
         /// </summary>
-        public void remove_EndReqPutIO(_IAtouchEvents_EndReqPutIOEventHandler handler)
+        remove
         {
             lock(this)
             {
@@ -642,7 +677,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqPutIODelegate != null) && helper.m_EndReqPutIODelegate.Equals((Delegate)handler))
+                    if ((helper.m_EndReqPutIODelegate != null) && helper.m_EndReqPutIODelegate.Equals((Delegate)value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -657,11 +692,14 @@ namespace ATOUCHX {
                 }
             }
         }
+        }
         /// <summary>
         /// Subscribes through its own sink, stored in m_EndReqIdentifyDelegate, with the same steps
         /// as add_DbAlarm.
         /// </summary>
-        public void add_EndReqIdentify(_IAtouchEvents_EndReqIdentifyEventHandler handler)
+        public event _IAtouchEvents_EndReqIdentifyEventHandler EndReqIdentify
+        {
+        add
         {
             lock(this)
             {
@@ -673,7 +711,7 @@ namespace ATOUCHX {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EndReqIdentifyDelegate = handler;
+                helper.m_EndReqIdentifyDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -681,7 +719,7 @@ namespace ATOUCHX {
         /// Detaches the first sink whose m_EndReqIdentifyDelegate equals handler. The last sink of
         /// any event releases the connection point.
         /// </summary>
-        public void remove_EndReqIdentify(_IAtouchEvents_EndReqIdentifyEventHandler handler)
+        remove
         {
             lock(this)
             {
@@ -693,7 +731,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqIdentifyDelegate != null) && helper.m_EndReqIdentifyDelegate.Equals((Delegate)handler))
+                    if ((helper.m_EndReqIdentifyDelegate != null) && helper.m_EndReqIdentifyDelegate.Equals((Delegate)value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -708,11 +746,14 @@ namespace ATOUCHX {
                 }
             }
         }
+        }
         /// <summary>
         /// Subscribes through its own sink, stored in m_DbDatagramDelegate, with the same steps as
         /// add_DbAlarm.
         /// </summary>
-        public void add_DbDatagram(_IAtouchEvents_DbDatagramEventHandler handler)
+        public event _IAtouchEvents_DbDatagramEventHandler DbDatagram
+        {
+        add
         {
             lock(this)
             {
@@ -724,7 +765,7 @@ namespace ATOUCHX {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_DbDatagramDelegate = handler;
+                helper.m_DbDatagramDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -732,7 +773,7 @@ namespace ATOUCHX {
         /// Detaches the first sink whose m_DbDatagramDelegate equals handler. The last sink of any
         /// event releases the connection point.
         /// </summary>
-        public void remove_DbDatagram(_IAtouchEvents_DbDatagramEventHandler handler)
+        remove
         {
             lock(this)
             {
@@ -744,7 +785,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_DbDatagramDelegate != null) && helper.m_DbDatagramDelegate.Equals((Delegate)handler))
+                    if ((helper.m_DbDatagramDelegate != null) && helper.m_DbDatagramDelegate.Equals((Delegate)value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -758,6 +799,7 @@ namespace ATOUCHX {
                     }
                 }
             }
+        }
         }
         /// <summary>
         /// The cast throws InvalidCastException if container lacks IConnectionPointContainer. The

@@ -15,8 +15,8 @@ namespace atouch_p13_cz_02
             InitializeComponent();
             App = new ATOUCHX.AtouchApp();
             AArch = new ATOUCHX.AtouchArch();
-            AArch.Completed += new ATOUCHX.IAtouchArchEvents_CompletedEventHandler(AArch_Completed);
-            AArch.Sample += new ATOUCHX.IAtouchArchEvents_SampleEventHandler(AArch_Sample);
+            AArch.Completed += new ATOUCHX._IAtouchArchEvents_CompletedEventHandler(AArch_Completed);
+            AArch.Sample += new ATOUCHX._IAtouchArchEvents_SampleEventHandler(AArch_Sample);
         }
 
         private void Form1_Load(object sender, EventArgs e)
