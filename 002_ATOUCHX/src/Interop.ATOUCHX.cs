@@ -739,6 +739,34 @@ namespace ATOUCHX
         }
         
         /// <summary>
+        /// Unadvises every sink still held and releases the connection point. Runs when the
+        /// provider is collected, or from Dispose.
+        /// </summary>
+        ~_IAtouchAppEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if ((m_ConnectionPoint != null))
+                    {
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < cnt); i = (i + 1))
+                        {
+                            _IAtouchAppEvents_SinkHelper helper = ((_IAtouchAppEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                    // No exception may leave a finalizer; the component may already be gone.
+                }
+            }
+        }
+        
+        /// <summary>
         /// Finalize is called through reflection here. SuppressFinalize then stops the runtime from
         /// calling it again for this object.
         /// </summary>

@@ -404,6 +404,39 @@ namespace ATOUCHX
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
         }
 
+        /// <summary>
+        /// Unadvises every helper still held and releases the connection point. Runs when the
+        /// provider is collected, or from Dispose.
+        /// </summary>
+        ~_IAtouchArchEvents_EventProvider()
+        {
+            bool lockTaken = false;
+
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (m_ConnectionPoint != null)
+                {
+                    for (int i = 0; i < m_aEventSinkHelpers.Count; i++)
+                    {
+                        m_ConnectionPoint.Unadvise(((_IAtouchArchEvents_SinkHelper)m_aEventSinkHelpers[i]).m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+                // No exception may leave a finalizer; the component may already be gone.
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
+
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);

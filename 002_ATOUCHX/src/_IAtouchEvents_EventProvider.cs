@@ -809,6 +809,31 @@ namespace ATOUCHX {
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
         }
+        /// <summary>
+        /// Unadvises every sink still held and releases the connection point. Runs when the
+        /// provider is collected, or from Dispose.
+        /// </summary>
+        ~_IAtouchEvents_EventProvider()
+        {
+            lock(this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        for (int index = 0; index < m_aEventSinkHelpers.Count; index++)
+                        {
+                            m_ConnectionPoint.Unadvise(((_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index]).m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                    // No exception may leave a finalizer; the component may already be gone.
+                }
+            }
+        }
         public void Dispose()
         {
             // Invokes Finalize through reflection, then suppresses finalization so the garbage
