@@ -11,7 +11,7 @@ namespace Tests
     /// </summary>
     public class P10Tests
     {
-        const string Example = "001_atouchp10cz02";
+        const string Example = "atouch_p10_cz_02";
 
         static string[] Texts(Form1 form, string names)
         {

@@ -10,7 +10,7 @@ namespace Tests
     /// </summary>
     public class P13Tests
     {
-        const string Example = "003_atouchp13cz02";
+        const string Example = "atouch_p13_cz_02";
 
         static string Log(Form1 form)
         {
