@@ -6,7 +6,7 @@ namespace ATOUCHX {
     /// Dispatch IDs run from 2 to 33 with no gaps, and DispId 1 is not used here. Calls bind by
     /// these IDs, so an ID must not change or be reused for another method.
     /// </summary>
-    [TypeLibType(((short)(4160))), Guid("21A3D520-D7D4-11D3-A904-00A02493DD6A")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("21A3D520-D7D4-11D3-A904-00A02493DD6A")]
     [ComImport()]
     public interface IAtouchDir {
         
@@ -156,7 +156,7 @@ namespace ATOUCHX {
     /// code.
     /// </summary>
     [Guid("A817E7A2-43FA-11D0-9E44-00AA00B6770A")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IComponentRegistrar {
         
@@ -198,12 +198,13 @@ namespace ATOUCHX {
 
     
     /// <summary>
-    /// InterfaceType 2 makes this a dispinterface, so the component raises these events by DispId
-    /// only. The IDs must match the source, while the method names and their order do not matter.
+    /// InterfaceIsIDispatch makes this a dispinterface, so the component raises these events by
+    /// DispId only. The IDs must match the source, while the method names and their order do not
+    /// matter.
     /// </summary>
     [Guid("C4EE3702-893E-11D3-BE63-C5CF3950BB2B")]
-    [InterfaceType(((short)(2)))]
-    [TypeLibType(((short)(4096)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _IAtouchAppEvents {
         
@@ -282,8 +283,8 @@ namespace ATOUCHX {
 
     
     [Guid("24069342-D953-11D3-A904-00A02493DD6A")]
-    [InterfaceType(((short)(2)))]
-    [TypeLibType(((short)(4096)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _IAtouchArchEvents {
         
@@ -330,8 +331,8 @@ namespace ATOUCHX {
     /// WID. EndReqGetTime returns the raw int DbNetTime rather than a DateTime.
     /// </summary>
     [Guid("BBBD9352-7EFF-11D3-BE63-DB033AF97F23")]
-    [InterfaceType(((short)(2)))]
-    [TypeLibType(((short)(4096)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _IAtouchEvents {
         
@@ -393,8 +394,8 @@ namespace ATOUCHX {
     }
 
     [Guid("21A3D522-D7D4-11D3-A904-00A02493DD6A")]
-    [InterfaceType(((short)(2)))]
-    [TypeLibType(((short)(4096)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _IAtouchDirEvents {
     }

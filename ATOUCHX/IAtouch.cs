@@ -3,10 +3,10 @@ namespace ATOUCHX {
     
     
     /// <summary>
-    /// Inteface IAtouch
+    /// Interface IAtouch
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("BBBD9350-7EFF-11D3-BE63-DB033AF97F23")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IAtouch {
         
