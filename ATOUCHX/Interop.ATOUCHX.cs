@@ -47,87 +47,78 @@ namespace ATOUCHX
         {
         }
         
-        public void DbAlarm(int TransID, int AlarmID, object PointData)
+        public void DbAlarm(int WID, int Param, object DATA)
         {
             // The delegate is null on sinks created for another event, and the call is then
             // dropped.
             if ((this.m_DbAlarmDelegate != null))
             {
-                this.m_DbAlarmDelegate(TransID, AlarmID, PointData);
+                this.m_DbAlarmDelegate(WID, Param, DATA);
             }
-            return;
         }
         
-        public void StationPlug(short ByType, short StationAddr, short OnLine, int LocalAddr)
+        public void StationPlug(short Station, short HWType, short Status, int Param)
         {
             if ((this.m_StationPlugDelegate != null))
             {
-                this.m_StationPlugDelegate(ByType, StationAddr, OnLine, LocalAddr);
+                this.m_StationPlugDelegate(Station, HWType, Status, Param);
             }
-            return;
         }
         
-        public void EndNetGetData(int TransID, int AckType, int Count, object Datagram)
+        public void EndNetGetData(int WID, int Result, int Param, object DATA)
         {
             if ((this.m_EndNetGetDataDelegate != null))
             {
-                this.m_EndNetGetDataDelegate(TransID, AckType, Count, Datagram);
+                this.m_EndNetGetDataDelegate(WID, Result, Param, DATA);
             }
-            return;
         }
         
-        public void EndNetPutData(int TransID, int AckType, int Count)
+        public void EndNetPutData(int WID, int Result, int Param)
         {
             if ((this.m_EndNetPutDataDelegate != null))
             {
-                this.m_EndNetPutDataDelegate(TransID, AckType, Count);
+                this.m_EndNetPutDataDelegate(WID, Result, Param);
             }
-            return;
         }
         
-        public void EndNetCompose(int TransID, int AckType, int Count)
+        public void EndNetCompose(int WID, int Result, int Param)
         {
             if ((this.m_EndNetComposeDelegate != null))
             {
-                this.m_EndNetComposeDelegate(TransID, AckType, Count);
+                this.m_EndNetComposeDelegate(WID, Result, Param);
             }
-            return;
         }
         
-        public void EndNetGetTime(short ByType, int RemoteAddr, int AckType, System.DateTime PLCTime)
+        public void EndNetGetTime(short Station, int Result, int Param, System.DateTime DateTime)
         {
             if ((this.m_EndNetGetTimeDelegate != null))
             {
-                this.m_EndNetGetTimeDelegate(ByType, RemoteAddr, AckType, PLCTime);
+                this.m_EndNetGetTimeDelegate(Station, Result, Param, DateTime);
             }
-            return;
         }
         
-        public void EndNetPutTime(short ByType, int LocalAddr, int AckType)
+        public void EndNetPutTime(short Station, int Result, int Param)
         {
             if ((this.m_EndNetPutTimeDelegate != null))
             {
-                this.m_EndNetPutTimeDelegate(ByType, LocalAddr, AckType);
+                this.m_EndNetPutTimeDelegate(Station, Result, Param);
             }
-            return;
         }
         
-        public void EndNetIdentify(short ByType, int RemoteAddr, int AckType, object Identifier)
+        public void EndNetIdentify(short Station, int Result, int Param, object DATA)
         {
             if ((this.m_EndNetIdentifyDelegate != null))
             {
-                this.m_EndNetIdentifyDelegate(ByType, RemoteAddr, AckType, Identifier);
+                this.m_EndNetIdentifyDelegate(Station, Result, Param, DATA);
             }
-            return;
         }
         
-        public void DbDatagram(int DbDType, int DbOType, int Length, object Datagram)
+        public void DbDatagram(int WID, int StreamID, int Param, object DATA)
         {
             if ((this.m_DbDatagramDelegate != null))
             {
-                this.m_DbDatagramDelegate(DbDType, DbOType, Length, Datagram);
+                this.m_DbDatagramDelegate(WID, StreamID, Param, DATA);
             }
-            return;
         }
     }
     

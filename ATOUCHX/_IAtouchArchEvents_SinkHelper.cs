@@ -24,19 +24,19 @@ namespace ATOUCHX
         /// </summary>
         public int m_dwCookie;
 
-        public void Sample(int StartTime, [MarshalAs(UnmanagedType.Struct)] object Sample)
+        public void Sample(int AID, [MarshalAs(UnmanagedType.Struct)] object DATA)
         {
             if (m_SampleDelegate != null)
             {
-                m_SampleDelegate(StartTime, Sample);
+                m_SampleDelegate(AID, DATA);
             }
         }
 
-        public void Completed(int hReqHandle, int nStatus)
+        public void Completed(int AID, int Samples)
         {
             if (m_CompletedDelegate != null)
             {
-                m_CompletedDelegate(hReqHandle, nStatus);
+                m_CompletedDelegate(AID, Samples);
             }
         }
 
@@ -44,19 +44,19 @@ namespace ATOUCHX
         /// The handler receives both values by reference, so whatever it writes back reaches the
         /// component.
         /// </summary>
-        public void LastInfoReading(int HReqHandle, [In] [Out] [MarshalAs(UnmanagedType.I2)] ref short LastIndex, [In] [Out] ref int LastTime)
+        public void LastInfoReading(int AID, [In] [Out] [MarshalAs(UnmanagedType.I2)] ref short Index, [In] [Out] ref int Time)
         {
             if (m_LastInfoReadingDelegate != null)
             {
-                m_LastInfoReadingDelegate(HReqHandle, ref LastIndex, ref LastTime);
+                m_LastInfoReadingDelegate(AID, ref Index, ref Time);
             }
         }
 
-        public void LastInfoWriting(int HReqHandle, short LastIndex, int LastTime)
+        public void LastInfoWriting(int AID, short Index, int Time)
         {
             if (m_LastInfoWritingDelegate != null)
             {
-                m_LastInfoWritingDelegate(HReqHandle, LastIndex, LastTime);
+                m_LastInfoWritingDelegate(AID, Index, Time);
             }
         }
 

@@ -44,133 +44,129 @@ namespace ATOUCHX
         /// </summary>
         public int m_dwCookie;
 
-        /// <summary>
-        /// Alarm and datagram notifications are keyed by the system handle, not by a request
-        /// handle.
-        /// </summary>
-        public void DbAlarm(int hSystemHandle, short StationNumber, int Status)
+        public void DbAlarm(int Handle, short HWType, int Param)
         {
             if (m_DbAlarmDelegate != null)
             {
-                m_DbAlarmDelegate(hSystemHandle, StationNumber, Status);
+                m_DbAlarmDelegate(Handle, HWType, Param);
             }
         }
 
-        public void StationPlug(short Address, short StationNumber, short State, int hSystemHandle)
+        public void StationPlug(short Station, short HWType, short Status, int Param)
         {
             if (m_StationPlugDelegate != null)
             {
-                m_StationPlugDelegate(Address, StationNumber, State, hSystemHandle);
+                m_StationPlugDelegate(Station, HWType, Status, Param);
             }
         }
 
-        public void EndReqGetData(int hReqHandle, int ErrorCode, int nTag)
+        public void EndReqGetData(int Handle, int Result, int Param)
         {
             if (m_EndReqGetDataDelegate != null)
             {
-                m_EndReqGetDataDelegate(hReqHandle, ErrorCode, nTag);
+                m_EndReqGetDataDelegate(Handle, Result, Param);
             }
         }
 
-        public void EndReqPutData(int hReqHandle, int ErrorCode, int nTag)
+        public void EndReqPutData(int Handle, int Result, int Param)
         {
             if (m_EndReqPutDataDelegate != null)
             {
-                m_EndReqPutDataDelegate(hReqHandle, ErrorCode, nTag);
+                m_EndReqPutDataDelegate(Handle, Result, Param);
             }
         }
 
         /// <summary>
-        /// Reserved is marshaled as a VARIANT and passed on without being inspected.
+        /// DATA is marshaled as a VARIANT and passed on without being inspected.
         /// </summary>
-        public void EndReqGetVariable(int hReqHandle, int ErrorCode, int nTag, [MarshalAs(UnmanagedType.Struct)] object Reserved)
+        public void EndReqGetVariable(int WID, int Result, int Param, [MarshalAs(UnmanagedType.Struct)] object DATA)
         {
             if (m_EndReqGetVariableDelegate != null)
             {
-                m_EndReqGetVariableDelegate(hReqHandle, ErrorCode, nTag, Reserved);
+                m_EndReqGetVariableDelegate(WID, Result, Param, DATA);
             }
         }
 
-        public void EndReqPutVariable(int hReqHandle, int ErrorCode, int nTag)
+        public void EndReqPutVariable(int WID, int Result, int Param)
         {
             if (m_EndReqPutVariableDelegate != null)
             {
-                m_EndReqPutVariableDelegate(hReqHandle, ErrorCode, nTag);
+                m_EndReqPutVariableDelegate(WID, Result, Param);
             }
         }
 
         /// <summary>
-        /// Time, memory, I/O and identify results carry the unit number first. The data and
-        /// variable results carry only the request handle, error code and tag.
+        /// Time, memory, I/O and identify results carry the station first. The data and variable
+        /// results carry only the handle or WID, the result and the param.
         /// </summary>
-        public void EndReqGetTime(short unitNumber, int hReqHandle, int ErrorCode, int nTag)
+        public void EndReqGetTime(short Station, int Result, int Param, int DbNetTime)
         {
             if (m_EndReqGetTimeDelegate != null)
             {
-                m_EndReqGetTimeDelegate(unitNumber, hReqHandle, ErrorCode, nTag);
+                m_EndReqGetTimeDelegate(Station, Result, Param, DbNetTime);
             }
         }
 
-        public void EndReqPutTime(short unitNumber, int hReqHandle, int ErrorCode)
+        public void EndReqPutTime(short Station, int Result, int Param)
         {
             if (m_EndReqPutTimeDelegate != null)
             {
-                m_EndReqPutTimeDelegate(unitNumber, hReqHandle, ErrorCode);
+                m_EndReqPutTimeDelegate(Station, Result, Param);
             }
         }
 
         /// <summary>
-        /// pBuff arrives as a VARIANT and is handed over as received. Its content and type are set
+        /// DATA arrives as a VARIANT and is handed over as received. Its content and type are set
         /// by the component.
         /// </summary>
-        public void EndReqGetMem(short unitNumber, int hReqHandle, int ErrorCode, [MarshalAs(UnmanagedType.Struct)] object pBuff)
+        public void EndReqGetMem(short Station, int Result, int Param, [MarshalAs(UnmanagedType.Struct)] object DATA)
         {
             if (m_EndReqGetMemDelegate != null)
             {
-                m_EndReqGetMemDelegate(unitNumber, hReqHandle, ErrorCode, pBuff);
+                m_EndReqGetMemDelegate(Station, Result, Param, DATA);
             }
         }
 
-        public void EndReqPutMem(short unitNumber, int hReqHandle, int ErrorCode)
+        public void EndReqPutMem(short Station, int Result, int Param)
         {
             if (m_EndReqPutMemDelegate != null)
             {
-                m_EndReqPutMemDelegate(unitNumber, hReqHandle, ErrorCode);
+                m_EndReqPutMemDelegate(Station, Result, Param);
             }
         }
 
-        public void EndReqGetIO(short unitNumber, int hReqHandle, int ErrorCode, [MarshalAs(UnmanagedType.Struct)] object pBuff)
+        public void EndReqGetIO(short Station, int Result, int Param, [MarshalAs(UnmanagedType.Struct)] object DATA)
         {
             if (m_EndReqGetIODelegate != null)
             {
-                m_EndReqGetIODelegate(unitNumber, hReqHandle, ErrorCode, pBuff);
+                m_EndReqGetIODelegate(Station, Result, Param, DATA);
             }
         }
 
-        public void EndReqPutIO(short unitNumber, int hReqHandle, int ErrorCode)
+        public void EndReqPutIO(short Station, int Result, int Param)
         {
             if (m_EndReqPutIODelegate != null)
             {
-                m_EndReqPutIODelegate(unitNumber, hReqHandle, ErrorCode);
+                m_EndReqPutIODelegate(Station, Result, Param);
             }
         }
 
         /// <summary>
-        /// pInfo is passed on as a VARIANT, the same way as the memory and I/O buffers.
+        /// DATA is passed on as a VARIANT, the same way as the memory and I/O buffers.
         /// </summary>
-        public void EndReqIdentify(short unitNumber, int hReqHandle, int ErrorCode, [MarshalAs(UnmanagedType.Struct)] object pInfo)
+        public void EndReqIdentify(short Station, int Result, int Param, [MarshalAs(UnmanagedType.Struct)] object DATA)
         {
             if (m_EndReqIdentifyDelegate != null)
             {
-                m_EndReqIdentifyDelegate(unitNumber, hReqHandle, ErrorCode, pInfo);
+                m_EndReqIdentifyDelegate(Station, Result, Param, DATA);
             }
         }
 
-        public void DbDatagram(int hSystemHandle, int hReqHandle, int DataStatus)
+        public void DbDatagram(int Handle, int StreamID, int Param)
         {
             if (m_DbDatagramDelegate != null)
             {
-                m_DbDatagramDelegate(hSystemHandle, hReqHandle, DataStatus);
+                m_DbDatagramDelegate(Handle, StreamID, Param);
             }
         }
 
