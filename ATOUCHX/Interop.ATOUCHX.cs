@@ -254,7 +254,7 @@ namespace ATOUCHX
             // A failing HRESULT surfaces here as an exception, so the add that triggered Init
             // fails before any sink is advised.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // A fresh list each time, because the last remove sets it to null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

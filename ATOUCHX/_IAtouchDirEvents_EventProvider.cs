@@ -21,10 +21,10 @@ namespace ATOUCHX {
             IConnectionPoint pCP = null;
             // Interface identifier in Guid(byte[]) layout, where the first three fields are
             // little-endian.
-            Guid tmp = new Guid(new byte[] { (byte)0x22, (byte)0xD5, (byte)0xA3, (byte)0x21, (byte)0xD4, (byte)0xD7, (byte)0xD3, (byte)0x11, (byte)0xA9, (byte)0x04, (byte)0x00, (byte)0xA0, (byte)0x24, (byte)0x93, (byte)0xDD, (byte)0x6A });
+            Guid tmp = new Guid(new byte[] { 0x22, 0xD5, 0xA3, 0x21, 0xD4, 0xD7, 0xD3, 0x11, 0xA9, 0x04, 0x00, 0xA0, 0x24, 0x93, 0xDD, 0x6A });
             // A failing HRESULT throws here, before either field is assigned.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
         public _IAtouchDirEvents_EventProvider(object container)

@@ -26,11 +26,11 @@ namespace ATOUCHX {
             IConnectionPoint pCP = null;
             // Interface identifier of the event interface whose connection point is requested. It
             // uses the Guid(byte[]) layout, so the first three fields are little-endian.
-            Guid tmp = new Guid(new byte[] { (byte)0x52, (byte)0x93, (byte)0xBD, (byte)0xBB, (byte)0xFF, (byte)0x7E, (byte)0xD3, (byte)0x11, (byte)0xBE, (byte)0x63, (byte)0xDB, (byte)0x03, (byte)0x3A, (byte)0xF9, (byte)0x7F, (byte)0x23 });
+            Guid tmp = new Guid(new byte[] { 0x52, 0x93, 0xBD, 0xBB, 0xFF, 0x7E, 0xD3, 0x11, 0xBE, 0x63, 0xDB, 0x03, 0x3A, 0xF9, 0x7F, 0x23 });
             // The ComTypes signature returns void, so a failing HRESULT surfaces as an exception
             // here, and neither field is assigned.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
         public event _IAtouchEvents_DbAlarmEventHandler DbAlarm
@@ -78,7 +78,7 @@ namespace ATOUCHX {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
                     // Delegate equality compares target and method, so an equal new delegate
                     // matches. Sinks for other events have this field null and are skipped.
-                    if ((helper.m_DbAlarmDelegate != null) && helper.m_DbAlarmDelegate.Equals((Delegate)value))
+                    if ((helper.m_DbAlarmDelegate != null) && helper.m_DbAlarmDelegate.Equals(value))
                     {
                         // The sink leaves the list before Unadvise, so if Unadvise throws it is
                         // already forgotten.
@@ -137,7 +137,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_StationPlugDelegate != null) && helper.m_StationPlugDelegate.Equals((Delegate)value))
+                    if ((helper.m_StationPlugDelegate != null) && helper.m_StationPlugDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -191,7 +191,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqGetDataDelegate != null) && helper.m_EndReqGetDataDelegate.Equals((Delegate)value))
+                    if ((helper.m_EndReqGetDataDelegate != null) && helper.m_EndReqGetDataDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -245,7 +245,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqPutDataDelegate != null) && helper.m_EndReqPutDataDelegate.Equals((Delegate)value))
+                    if ((helper.m_EndReqPutDataDelegate != null) && helper.m_EndReqPutDataDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -299,7 +299,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqGetVariableDelegate != null) && helper.m_EndReqGetVariableDelegate.Equals((Delegate)value))
+                    if ((helper.m_EndReqGetVariableDelegate != null) && helper.m_EndReqGetVariableDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -353,7 +353,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqPutVariableDelegate != null) && helper.m_EndReqPutVariableDelegate.Equals((Delegate)value))
+                    if ((helper.m_EndReqPutVariableDelegate != null) && helper.m_EndReqPutVariableDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -407,7 +407,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqGetTimeDelegate != null) && helper.m_EndReqGetTimeDelegate.Equals((Delegate)value))
+                    if ((helper.m_EndReqGetTimeDelegate != null) && helper.m_EndReqGetTimeDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -461,7 +461,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqPutTimeDelegate != null) && helper.m_EndReqPutTimeDelegate.Equals((Delegate)value))
+                    if ((helper.m_EndReqPutTimeDelegate != null) && helper.m_EndReqPutTimeDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -515,7 +515,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqGetMemDelegate != null) && helper.m_EndReqGetMemDelegate.Equals((Delegate)value))
+                    if ((helper.m_EndReqGetMemDelegate != null) && helper.m_EndReqGetMemDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -569,7 +569,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqPutMemDelegate != null) && helper.m_EndReqPutMemDelegate.Equals((Delegate)value))
+                    if ((helper.m_EndReqPutMemDelegate != null) && helper.m_EndReqPutMemDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -623,7 +623,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqGetIODelegate != null) && helper.m_EndReqGetIODelegate.Equals((Delegate)value))
+                    if ((helper.m_EndReqGetIODelegate != null) && helper.m_EndReqGetIODelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -677,7 +677,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqPutIODelegate != null) && helper.m_EndReqPutIODelegate.Equals((Delegate)value))
+                    if ((helper.m_EndReqPutIODelegate != null) && helper.m_EndReqPutIODelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -731,7 +731,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_EndReqIdentifyDelegate != null) && helper.m_EndReqIdentifyDelegate.Equals((Delegate)value))
+                    if ((helper.m_EndReqIdentifyDelegate != null) && helper.m_EndReqIdentifyDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -785,7 +785,7 @@ namespace ATOUCHX {
                 for (int index = 0; index < count; index++)
                 {
                     _IAtouchEvents_SinkHelper helper = (_IAtouchEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if ((helper.m_DbDatagramDelegate != null) && helper.m_DbDatagramDelegate.Equals((Delegate)value))
+                    if ((helper.m_DbDatagramDelegate != null) && helper.m_DbDatagramDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);

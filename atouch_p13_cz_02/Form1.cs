@@ -21,11 +21,11 @@ namespace atouch_p13_cz_02
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            Err = ((ATOUCHX.IAtouchApp)App).InitFromFile("hw.ini", "db.ini");
+            Err = App.InitFromFile("hw.ini", "db.ini");
             // The archive is set up only when application init returned 0, so ErrText shows the
             // first nonzero code.
             if (Err == 0)
-                Err = ((ATOUCHX.IAtouchArch)AArch).InitFromFile("PD_Arch.ini");
+                Err = AArch.InitFromFile("PD_Arch.ini");
             ErrText.Text = Err.ToString();
         }
 
@@ -37,7 +37,7 @@ namespace atouch_p13_cz_02
                 Invoke(new DelCompleted(AArch_Completed), new object[] { AID, Samples });
             else
             {
-                ((ATOUCHX.IAtouchArch)AArch).Control(1, false);
+                AArch.Control(1, false);
                 // boSample is false only if no Sample arrived since the last ReadPD click, so the
                 // "nothing new" line is written once per empty read.
                 if (!boSample)
@@ -64,7 +64,7 @@ namespace atouch_p13_cz_02
                     str += String.Format("{0}\t{1}", Arr[0], Arr[9]);
                 }
                 str += "\n";
-                ((ATOUCHX.IAtouchArch)AArch).Accept(1, true);
+                AArch.Accept(1, true);
                 richTextBox1.AppendText(str);
                 boSample = true;
             }
@@ -78,14 +78,14 @@ namespace atouch_p13_cz_02
             // Cleared before each read so Completed can tell whether this read delivered any
             // entry.
             boSample = false;
-            Err = ((ATOUCHX.IAtouchArch)AArch).Control(1, true);
+            Err = AArch.Control(1, true);
             ErrText.Text = Err.ToString();
         }
 
         private void EndProg_Click(object sender, EventArgs e)
         {
-            ((ATOUCHX.IAtouchArch)AArch).Done();
-            ((ATOUCHX.IAtouchApp)App).Done();
+            AArch.Done();
+            App.Done();
             Close();
         }
     }
