@@ -62,7 +62,7 @@ namespace ATOUCHX
         add
         {
             _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper;
-            int num;
+            int cookie;
             bool lockTaken = false;
 
             try
@@ -76,12 +76,12 @@ namespace ATOUCHX
                     Init();
                 }
                 iAtouchArchEvents_SinkHelper = new _IAtouchArchEvents_SinkHelper();
-                num = 0;
+                cookie = 0;
                 // If Advise throws, the helper never reaches the list, so there is nothing to
                 // undo. Once Advise returns, the component may already call the sink. Its delegate
                 // is still null at that point, so such a call is dropped.
-                m_ConnectionPoint.Advise(iAtouchArchEvents_SinkHelper, out num);
-                iAtouchArchEvents_SinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(iAtouchArchEvents_SinkHelper, out cookie);
+                iAtouchArchEvents_SinkHelper.m_dwCookie = cookie;
                 iAtouchArchEvents_SinkHelper.m_SampleDelegate = value;
                 // Adding the same handler twice creates two sinks, and the handler then runs twice
                 // per event.
@@ -110,7 +110,7 @@ namespace ATOUCHX
                     int i = 0;
                     if (0 < count)
                     {
-                        bool flag;
+                        bool found;
                         do
                         {
                             _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper = (_IAtouchArchEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -133,14 +133,14 @@ namespace ATOUCHX
                                 }
                                 // Ends the loop after the first match, since the indices after
                                 // RemoveAt have shifted.
-                                flag = true;
+                                found = true;
                             }
                             else
                             {
-                                flag = false;
+                                found = false;
                             }
                         }
-                        while (!flag && ++i < count);
+                        while (!found && ++i < count);
                     }
                 }
             }
@@ -159,7 +159,7 @@ namespace ATOUCHX
         add
         {
             _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper;
-            int num;
+            int cookie;
             bool lockTaken = false;
 
             try
@@ -170,9 +170,9 @@ namespace ATOUCHX
                     Init();
                 }
                 iAtouchArchEvents_SinkHelper = new _IAtouchArchEvents_SinkHelper();
-                num = 0;
-                m_ConnectionPoint.Advise(iAtouchArchEvents_SinkHelper, out num);
-                iAtouchArchEvents_SinkHelper.m_dwCookie = num;
+                cookie = 0;
+                m_ConnectionPoint.Advise(iAtouchArchEvents_SinkHelper, out cookie);
+                iAtouchArchEvents_SinkHelper.m_dwCookie = cookie;
                 // Only the Completed delegate is set, so this sink ignores the other three events.
                 iAtouchArchEvents_SinkHelper.m_CompletedDelegate = value;
                 m_aEventSinkHelpers.Add(iAtouchArchEvents_SinkHelper);
@@ -199,7 +199,7 @@ namespace ATOUCHX
                     int i = 0;
                     if (0 < count)
                     {
-                        bool flag;
+                        bool found;
                         do
                         {
                             _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper = (_IAtouchArchEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -215,14 +215,14 @@ namespace ATOUCHX
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
-                                flag = true;
+                                found = true;
                             }
                             else
                             {
-                                flag = false;
+                                found = false;
                             }
                         }
-                        while (!flag && ++i < count);
+                        while (!found && ++i < count);
                     }
                 }
             }
@@ -241,7 +241,7 @@ namespace ATOUCHX
         add
         {
             _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper;
-            int num;
+            int cookie;
             bool lockTaken = false;
 
             try
@@ -252,9 +252,9 @@ namespace ATOUCHX
                     Init();
                 }
                 iAtouchArchEvents_SinkHelper = new _IAtouchArchEvents_SinkHelper();
-                num = 0;
-                m_ConnectionPoint.Advise(iAtouchArchEvents_SinkHelper, out num);
-                iAtouchArchEvents_SinkHelper.m_dwCookie = num;
+                cookie = 0;
+                m_ConnectionPoint.Advise(iAtouchArchEvents_SinkHelper, out cookie);
+                iAtouchArchEvents_SinkHelper.m_dwCookie = cookie;
                 iAtouchArchEvents_SinkHelper.m_LastInfoReadingDelegate = value;
                 m_aEventSinkHelpers.Add(iAtouchArchEvents_SinkHelper);
             }
@@ -280,7 +280,7 @@ namespace ATOUCHX
                     int i = 0;
                     if (0 < count)
                     {
-                        bool flag;
+                        bool found;
                         do
                         {
                             _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper = (_IAtouchArchEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -295,14 +295,14 @@ namespace ATOUCHX
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
-                                flag = true;
+                                found = true;
                             }
                             else
                             {
-                                flag = false;
+                                found = false;
                             }
                         }
-                        while (!flag && ++i < count);
+                        while (!found && ++i < count);
                     }
                 }
             }
@@ -321,7 +321,7 @@ namespace ATOUCHX
         add
         {
             _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper;
-            int num;
+            int cookie;
             bool lockTaken = false;
 
             try
@@ -332,9 +332,9 @@ namespace ATOUCHX
                     Init();
                 }
                 iAtouchArchEvents_SinkHelper = new _IAtouchArchEvents_SinkHelper();
-                num = 0;
-                m_ConnectionPoint.Advise(iAtouchArchEvents_SinkHelper, out num);
-                iAtouchArchEvents_SinkHelper.m_dwCookie = num;
+                cookie = 0;
+                m_ConnectionPoint.Advise(iAtouchArchEvents_SinkHelper, out cookie);
+                iAtouchArchEvents_SinkHelper.m_dwCookie = cookie;
                 iAtouchArchEvents_SinkHelper.m_LastInfoWritingDelegate = value;
                 m_aEventSinkHelpers.Add(iAtouchArchEvents_SinkHelper);
             }
@@ -360,7 +360,7 @@ namespace ATOUCHX
                     int i = 0;
                     if (0 < count)
                     {
-                        bool flag;
+                        bool found;
                         do
                         {
                             _IAtouchArchEvents_SinkHelper iAtouchArchEvents_SinkHelper = (_IAtouchArchEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -374,14 +374,14 @@ namespace ATOUCHX
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
-                                flag = true;
+                                found = true;
                             }
                             else
                             {
-                                flag = false;
+                                found = false;
                             }
                         }
-                        while (!flag && ++i < count);
+                        while (!found && ++i < count);
                     }
                 }
             }
