@@ -29,9 +29,9 @@ namespace atouch_p10_cz_02
             }
             else
             {  
-                // Bit 512 of Result marks a completed exchange; any other value is shown raw so
-                // the controller's code stays visible.
-                if ((Result & 512) != 0)
+                // The atfOk bit of Result marks a completed exchange; any other value is shown raw
+                // so the controller's code stays visible.
+                if ((Result & (int)AtouchX_Communication_State.atfOk) != 0)
                     ComText.Text = "OK";
                 else
                     ComText.Text = Result.ToString();
@@ -47,7 +47,7 @@ namespace atouch_p10_cz_02
             }
             else
             {
-                if ((Result & 512) != 0)
+                if ((Result & (int)AtouchX_Communication_State.atfOk) != 0)
                 {
                     ComText.Text = "OK";
                     // Param echoes the last argument of NetGetDataMtx, so it selects the element
@@ -91,7 +91,7 @@ namespace atouch_p10_cz_02
             }
         }
 
-        //Inicializace pøi startu programu
+        //Inicializace při startu programu
         private void Form1_Load(object sender, EventArgs e)
         {
             Err = App.InitFromFile("hw.ini", "db.ini");
@@ -100,7 +100,7 @@ namespace atouch_p10_cz_02
             ErrText.Text = Err.ToString();
         }
 
-        //Funkce volaná pøi ukonèení programu
+        //Funkce volaná při ukončení programu
         private void EndProg_Click(object sender, EventArgs e)
         {
             // Done is called before Close so the runtime is shut down while the form still exists.
